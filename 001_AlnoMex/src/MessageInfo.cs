@@ -1,5 +1,3 @@
-using Google.Protobuf.BAPackageEx;
-
 namespace AlnoMex
 {
     /// <summary>

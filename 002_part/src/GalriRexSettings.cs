@@ -2,6 +2,10 @@ using UnityEngine;
 
 public class GalriRexSettings : ScriptableObject
 {
+    [ShowOnly]
+    public string packageName;
+    [ShowOnly]
+    public string Version;
     public bool sendLogReport = true;
     /// <summary>
     /// Timeout in seconds; uint rules out negative values, and zero is not rejected here.
