@@ -59,7 +59,7 @@ namespace UnityEngine
             {
                 value = text;
             }
-            Console.WriteLine(label + ": [" + value + "]" + (GUI.enabled ? "" : " (read-only)"));
+            Console.WriteLine(label + " [" + value + "]" + (GUI.enabled ? "" : " (read-only)"));
             return value;
         }
 
