@@ -4,7 +4,7 @@ using AlnoMex.Message;
 using Google.Protobuf;
 using Xunit;
 
-namespace BackEnd.Tests
+namespace BackEndTests
 {
     public class ChatMessageTests
     {
