@@ -54,6 +54,8 @@ namespace BackEndTests
                     own.Fields.InFieldNumberOrder().Select(f => f.Name + f.FieldNumber + f.FieldType));
                 var fresh = (IMessage)Activator.CreateInstance(entry.ClrType);
                 Assert.Equal(fresh, entry.Parser.ParseFrom(fresh.ToByteArray()));
+                Assert.Equal(fresh, JsonParser.Default.Parse(JsonFormatter.Default.Format(fresh), entry));
+                Assert.All(entry.Fields.InDeclarationOrder(), f => Assert.Equal(f.Accessor.GetValue(fresh), own.FindFieldByNumber(f.FieldNumber).Accessor.GetValue(fresh)));
             }
         }
 

@@ -145,7 +145,6 @@ namespace BackEndTests
             var secondDraw = shown.Substring(shown.LastIndexOf("-- Inspector"));
             Assert.Contains("Project Name [Game]\nClient App ID []\nSignature Key [sig]\n", secondDraw);
 
-            HostInput.typed["Project Name: "] = "read-only";
             Inspect(new Dictionary<string, string>(), "Remove Project#2");
             Assert.Equal("Game", Assert.Single(settings.projectList).projectName);
             Assert.DoesNotContain("Other", Asset("Assets/GalriRex/Resources/GalriRexMultiSetting.asset"));
