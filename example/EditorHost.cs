@@ -15,13 +15,17 @@ namespace Example
     {
         static readonly string[] editorParts = { "BackEnd.ObroZoEditor", "AlnoMexSettingsEditor", "BackEnd.Editor" };
 
+        static IEnumerable<Type> EditorTypes()
+        {
+            return editorParts.Select(Assembly.Load).SelectMany(a => a.GetTypes());
+        }
+
         /// <summary>
         /// The methods that [MenuItem] declares in the editor parts, by menu path.
         /// </summary>
         static IEnumerable<(MenuItem item, MethodInfo method)> Declared()
         {
-            return editorParts.Select(Assembly.Load)
-                .SelectMany(a => a.GetTypes())
+            return EditorTypes()
                 .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                 .SelectMany(m => m.GetCustomAttributes<MenuItem>().Select(item => (item, m)));
         }
@@ -59,8 +63,7 @@ namespace Example
         /// </summary>
         public static Editor InspectorFor(UnityEngine.Object target)
         {
-            var type = editorParts.Select(Assembly.Load).SelectMany(a => a.GetTypes())
-                .FirstOrDefault(t => t.GetCustomAttribute<CustomEditor>()?.inspectedType == target.GetType());
+            var type = EditorTypes().FirstOrDefault(t => t.GetCustomAttribute<CustomEditor>()?.inspectedType == target.GetType());
             if (type == null)
             {
                 return null;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using AlnoMex.Message;
 using AlnoMexSettingsEditor;
 using BackEnd.MultiSettings;
@@ -71,14 +72,14 @@ namespace Example
 
         static int Menu(string path)
         {
-            if (!EditorHost.IsEnabled(path))
+            if (!EditorHost.MenuPaths().Contains(path))
             {
-                Console.Error.WriteLine("Menu item is greyed out: " + path);
+                Console.Error.WriteLine("No menu item: " + path);
                 return 1;
             }
             if (!EditorHost.RunMenu(path))
             {
-                Console.Error.WriteLine("No menu item: " + path);
+                Console.Error.WriteLine("Menu item is greyed out: " + path);
                 return 1;
             }
             var target = Selection.activeObject;
