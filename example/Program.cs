@@ -60,8 +60,8 @@ namespace Example
                     return 0;
                 case "find" when words.Count == 2:
                     return Print(MultiSettingManager.FindByProjectName(words[1]));
-                case "find" when words.Count == 3 && words[1] == "--index":
-                    return Print(MultiSettingManager.FindByIndex(int.Parse(words[2])));
+                case "find" when words.Count == 3 && words[1] == "--index" && int.TryParse(words[2], out var index):
+                    return Print(MultiSettingManager.FindByIndex(index));
                 case "chat" when words.Count == 2:
                     return Chat(words[1]);
                 default:
@@ -114,7 +114,16 @@ namespace Example
                 return 1;
             }
             var descriptor = (MessageDescriptor)type.GetProperty("Descriptor").GetValue(null);
-            var message = JsonParser.Default.Parse(Console.In.ReadToEnd(), descriptor);
+            IMessage message;
+            try
+            {
+                message = JsonParser.Default.Parse(Console.In.ReadToEnd(), descriptor);
+            }
+            catch (Exception e) when (e is InvalidProtocolBufferException || e is InvalidJsonException)
+            {
+                Console.Error.WriteLine(e.Message.ReplaceLineEndings(" "));
+                return 1;
+            }
             var bytes = message.ToByteArray();
             Console.WriteLine(Convert.ToBase64String(bytes));
             Console.WriteLine(JsonFormatter.Default.Format(descriptor.Parser.ParseFrom(bytes)));

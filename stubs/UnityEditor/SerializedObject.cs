@@ -103,6 +103,22 @@ namespace UnityEditor
             value = Convert.ChangeType(newValue, fieldInfo.FieldType, CultureInfo.InvariantCulture);
             modified = true;
         }
+
+        /// <summary>
+        /// Whether the text is a value of the field's type.
+        /// </summary>
+        internal bool Accepts(string text)
+        {
+            try
+            {
+                Convert.ChangeType(text, fieldInfo.FieldType, CultureInfo.InvariantCulture);
+                return true;
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException)
+            {
+                return false;
+            }
+        }
     }
 
     public static class EditorStyles
@@ -147,7 +163,7 @@ namespace UnityEditor
                 return false;
             }
             var shown = Convert.ToString(property.value, CultureInfo.InvariantCulture);
-            var text = HostInput.TextField(label.text, shown);
+            var text = HostInput.TextField(label.text, shown, property.Accepts);
             if (text != shown)
             {
                 property.Set(text);

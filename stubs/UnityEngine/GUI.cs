@@ -53,9 +53,12 @@ namespace UnityEngine
             buttonsDrawn.Clear();
         }
 
-        internal static string TextField(string label, string value)
+        /// <summary>
+        /// Shows the field; typed text that accepts refuses leaves the value as it is.
+        /// </summary>
+        internal static string TextField(string label, string value, Func<string, bool> accepts = null)
         {
-            if (GUI.enabled && typed.Remove(label, out var text))
+            if (GUI.enabled && typed.Remove(label, out var text) && (accepts == null || accepts(text)))
             {
                 value = text;
             }
