@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using AlnoMex.Message;
 using AlnoMexSettingsEditor;
 using BackEnd.MultiSettings;
@@ -37,6 +38,15 @@ namespace Example
                         break;
                     case "--click": HostInput.clicks.Add(value); i++; break;
                     default: words.Add(args[i]); break;
+                }
+            }
+
+            // Unity loads every managed plug-in that the project holds under Assets/.
+            if (Directory.Exists("Assets"))
+            {
+                foreach (var plugin in Directory.GetFiles("Assets", "*.dll", SearchOption.AllDirectories))
+                {
+                    Assembly.LoadFrom(Path.GetFullPath(plugin));
                 }
             }
 
