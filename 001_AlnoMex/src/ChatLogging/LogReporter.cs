@@ -122,8 +122,8 @@ namespace ChatLogging
                 m.Headers.Add("chat_log_nickName", UrlEncode(nickName));
                 m.Headers.Add("chat_log_userIndate", userInDate);
                 m.Headers.Add("chat_log_access_token", UrlEncode(accessToken));
-                // The timestamp is UTC, so the zzz offset always comes out as +00:00.
-                m.Headers.Add("chat_log_request_begin_timestamp", DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss.fffzzz", CultureInfo.InvariantCulture));
+                // The timestamp is a UTC DateTimeOffset, so the zzz offset always comes out as +00:00.
+                m.Headers.Add("chat_log_request_begin_timestamp", DateTimeOffset.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss.fffzzz", CultureInfo.InvariantCulture));
                 m.Headers.Add("chat_log_func_name", UrlEncode(funcName));
                 m.Headers.Add("chat_log_body", UrlEncode(body));
                 m.Headers.Add("chat_log_uuid", uuid);

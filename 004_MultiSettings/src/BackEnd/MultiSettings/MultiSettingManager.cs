@@ -19,7 +19,7 @@ namespace BackEnd.MultiSettings
             if (asset == null)
             {
                 // 초기화한 데이터가 들어있는 ScriptableObject를 생성합니다. 이때 설계도면을 만들어 줍니다.
-                obroZo = new GalriRexMultiSetting();
+                obroZo = ScriptableObject.CreateInstance<GalriRexMultiSetting>();
 
             }
             else
