@@ -42,14 +42,7 @@ namespace BackEnd.MultiSettings
         {
             // Exact, case-sensitive match; the first entry wins when names repeat, and no match
             // gives null.
-            var project = obroZo.projectList.FirstOrDefault(p => p.projectName == projectName);
-
-            if (project != null)
-            {
-                return project;
-            }
-
-            return null;
+            return obroZo.projectList.FirstOrDefault(p => p.projectName == projectName);
         }
 
         /// <summary>
